@@ -1,0 +1,1 @@
+create table xhtx_qkh (id integer primary key, fmimage text, time text);
