@@ -22,10 +22,10 @@ public partial class ImageRedirectPage : System.Web.UI.Page
             {   //返回当前行的字段值，本例为返回第二列的值
                 // Index 1 is the second column of select *, so this depends on the table's column
                 // order.
-                string Str1 = myReader.GetValue(1).ToString();
+                string strImage = myReader.GetValue(1).ToString();
                 // Redirect ends the response by throwing, and the finally block still closes the
                 // connection.
-                Response.Redirect("wlys-xhtx.aspx?fmimage=" + Str1);
+                Response.Redirect("wlys-xhtx.aspx?fmimage=" + strImage);
             }
         }
         finally
